@@ -29,11 +29,11 @@ static class Launcher
             // Pass through any arguments, quoting each one.
             if (args != null && args.Length > 0)
             {
-                string[] q = new string[args.Length];
+                string[] quoted = new string[args.Length];
                 // Each argument is wrapped in quotes so one containing spaces stays whole; inner
                 // quotes get a backslash.
-                for (int i = 0; i < args.Length; i++) q[i] = "\"" + args[i].Replace("\"", "\\\"") + "\"";
-                psi.Arguments = string.Join(" ", q);
+                for (int i = 0; i < args.Length; i++) quoted[i] = "\"" + args[i].Replace("\"", "\\\"") + "\"";
+                psi.Arguments = string.Join(" ", quoted);
             }
             // The launcher does not wait for the client to exit.
             Process.Start(psi);
